@@ -1,0 +1,7 @@
+using System;
+using System.Windows.Forms;
+namespace pyftaid {
+	static class Program {
+		[STAThread] static void Main() { Application.EnableVisualStyles(); Application.SetCompatibleTextRenderingDefault(false); Application.Run(new Form1()); }
+	}
+}
