@@ -208,7 +208,7 @@ namespace pyftaid {
             this.tb_folder_llm_merged.Size = new System.Drawing.Size(494, 61);
             this.tb_folder_llm_merged.TabIndex = 5;
             this.tb_folder_llm_merged.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tb_folder_llm_merged.TextChanged += new System.EventHandler(this.tb_folder_llm_final_gguf_TextChanged);
+            this.tb_folder_llm_merged.TextChanged += new System.EventHandler(this.tb_folder_llm_merged_TextChanged);
             // bsel_folder_llm_merged
             this.bsel_folder_llm_merged.BackColor = System.Drawing.Color.Navy;
             this.bsel_folder_llm_merged.Cursor = System.Windows.Forms.Cursors.Hand;

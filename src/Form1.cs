@@ -67,7 +67,7 @@ namespace pyftaid {
 		private void lMStudioToolStripMenuItem_Click(object sender,EventArgs e) { NavigateToURL("http://lmstudio.ai"); }
 		private void tb_folder_llm_base_TextChanged(object sender,EventArgs e) { PythonScript_Update(); }
 		private void tb_folder_llm_createdby_lf_TextChanged(object sender,EventArgs e) { PythonScript_Update(); }
-		private void tb_folder_llm_final_gguf_TextChanged(object sender,EventArgs e) { PythonScript_Update(); }
+		private void tb_folder_llm_merged_TextChanged(object sender,EventArgs e) { PythonScript_Update(); }
 		private void tb_file_llm_gguf_final_TextChanged(object sender,EventArgs e) { PythonScript_Update(); }
 		private void PythonScript_Update() {
 			scommand_script_python_llamacpp_convert_hf_to_gguf ="convert_hf_to_gguf.py --outfile \""+tb_file_llm_gguf_final.Text+"\" --outtype \""+cbquantsoffinalgguf.SelectedItem.ToString()+"\" \""+tb_folder_llm_merged.Text+"\"";
