@@ -46,7 +46,7 @@ namespace pyftaid {
             this.label1 = new System.Windows.Forms.Label();
             this.tb_folder_llm_merged = new System.Windows.Forms.TextBox();
             this.bsel_folder_llm_merged = new System.Windows.Forms.Button();
-            this.fbd_llm_merges = new System.Windows.Forms.FolderBrowserDialog();
+            this.fbd_llm_merged = new System.Windows.Forms.FolderBrowserDialog();
             this.bsel_file_llm_gguf_final = new System.Windows.Forms.Button();
             this.tb_file_llm_gguf_final = new System.Windows.Forms.TextBox();
             this.sfd_llm_gguf_final = new System.Windows.Forms.SaveFileDialog();
@@ -221,8 +221,8 @@ namespace pyftaid {
             this.bsel_folder_llm_merged.Text = "Click here to select the FOLDER \r\nfor the LLM resulted from \r\nMERGING ^the 2 LLMs ^above";
             this.bsel_folder_llm_merged.UseVisualStyleBackColor = false;
             this.bsel_folder_llm_merged.Click += new System.EventHandler(this.bsel_folder_llm_merged_Click);
-            // fbd_llm_merges
-            this.fbd_llm_merges.RootFolder = System.Environment.SpecialFolder.MyComputer;
+            // fbd_llm_merged
+            this.fbd_llm_merged.RootFolder = System.Environment.SpecialFolder.MyComputer;
             // bsel_file_llm_gguf_final
             this.bsel_file_llm_gguf_final.BackColor = System.Drawing.Color.Navy;
             this.bsel_file_llm_gguf_final.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -419,7 +419,7 @@ namespace pyftaid {
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox tb_folder_llm_merged;
         private System.Windows.Forms.Button bsel_folder_llm_merged;
-        private System.Windows.Forms.FolderBrowserDialog fbd_llm_merges;
+        private System.Windows.Forms.FolderBrowserDialog fbd_llm_merged;
         private System.Windows.Forms.Button bsel_file_llm_gguf_final;
         private System.Windows.Forms.TextBox tb_file_llm_gguf_final;
         private System.Windows.Forms.SaveFileDialog sfd_llm_gguf_final;

@@ -34,7 +34,7 @@ namespace pyftaid {
 				bsel_file_llm_gguf_final.Enabled = Directory.Exists(tb_folder_llm_base.Text) & Directory.Exists(tb_folder_llm_createdby_lf.Text) & Directory.Exists(tb_folder_llm_merged.Text);
 			}
 			ckbbackslashinpaths_CheckedChanged(null,null);
-			bfilescopyllmtokcon.Enabled = Directory.Exists(fbd_llm_base.SelectedPath) & Directory.Exists(fbd_llm_merges.SelectedPath);
+			bfilescopyllmtokcon.Enabled = Directory.Exists(fbd_llm_base.SelectedPath) & Directory.Exists(fbd_llm_merged.SelectedPath);
 		}
 		private void bsel_folder_llm_createdby_lf_Click(object sender,EventArgs e) {
 			if(fbd_llm_createdby_lf.ShowDialog()!=DialogResult.Cancel) {
@@ -44,16 +44,16 @@ namespace pyftaid {
 			ckbbackslashinpaths_CheckedChanged(null,null);
 		}
 		private void bsel_folder_llm_merged_Click(object sender,EventArgs e) {
-			if(fbd_llm_merges.ShowDialog()!=DialogResult.Cancel) {
-				tb_folder_llm_merged.Text =fbd_llm_merges.SelectedPath; ttip.SetToolTip( tb_folder_llm_merged,fbd_llm_merges.SelectedPath );
+			if(fbd_llm_merged.ShowDialog()!=DialogResult.Cancel) {
+				tb_folder_llm_merged.Text =fbd_llm_merged.SelectedPath; ttip.SetToolTip( tb_folder_llm_merged,fbd_llm_merged.SelectedPath );
 				bsel_file_llm_gguf_final.Enabled = Directory.Exists(tb_folder_llm_base.Text) & Directory.Exists(tb_folder_llm_createdby_lf.Text) & Directory.Exists(tb_folder_llm_merged.Text);
 				tb_file_llm_gguf_final.Clear();
 			}
 			ckbbackslashinpaths_CheckedChanged(null,null);
-			bfilescopyllmtokcon.Enabled = Directory.Exists(fbd_llm_base.SelectedPath) & Directory.Exists(fbd_llm_merges.SelectedPath);
+			bfilescopyllmtokcon.Enabled = Directory.Exists(fbd_llm_base.SelectedPath) & Directory.Exists(fbd_llm_merged.SelectedPath);
 		}
 		private void bsel_file_llm_gguf_final_Click(object sender,EventArgs e) {
-			sfd_llm_gguf_final.InitialDirectory =fbd_llm_merges.SelectedPath;
+			sfd_llm_gguf_final.InitialDirectory =fbd_llm_merged.SelectedPath;
 			if(sfd_llm_gguf_final.ShowDialog()!=DialogResult.Cancel&&sfd_llm_gguf_final.FileName!=null&&sfd_llm_gguf_final.FileName.Trim().Length>0) {
 				tb_file_llm_gguf_final.Text =sfd_llm_gguf_final.FileName;
 			}
@@ -126,7 +126,7 @@ namespace pyftaid {
 			try {
 				this.Cursor =Cursors.WaitCursor;
 				string[] scf =new string[5] { "config.json","generation_config.json","tokenizer.json","tokenizer_config.json","vocab.json" };
-				foreach(string slf in scf) { if(File.Exists( fbd_llm_base.SelectedPath+"\\"+slf )) { File.Copy( fbd_llm_base.SelectedPath+"\\"+slf,fbd_llm_merges.SelectedPath+"\\"+slf,true ); } }
+				foreach(string slf in scf) { if(File.Exists( fbd_llm_base.SelectedPath+"\\"+slf )) { File.Copy( fbd_llm_base.SelectedPath+"\\"+slf,fbd_llm_merged.SelectedPath+"\\"+slf,true ); } }
 			} catch(Exception ex) { MessageBox.Show( "File copy error:\r\n\r\n"+ex.ToString(),"Necessary files",MessageBoxButtons.OK,MessageBoxIcon.Error ); }
 			finally { this.Cursor =Cursors.Default; }
 		}

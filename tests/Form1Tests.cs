@@ -49,7 +49,7 @@ namespace pyftaid.tests {
 			try {
 				File.WriteAllText(Path.Combine(bas,"config.json"),"new"); File.WriteAllText(Path.Combine(bas,"tokenizer.json"),"tok"); File.WriteAllText(Path.Combine(bas,"model.safetensors"),"w");
 				File.WriteAllText(Path.Combine(mrg,"config.json"),"old");
-				Get<FolderBrowserDialog>("fbd_llm_base").SelectedPath = bas; Get<FolderBrowserDialog>("fbd_llm_merges").SelectedPath = mrg;
+				Get<FolderBrowserDialog>("fbd_llm_base").SelectedPath = bas; Get<FolderBrowserDialog>("fbd_llm_merged").SelectedPath = mrg;
 				Call("bfilescopyllmtokcon_Click");
 				Assert.Equal("new",File.ReadAllText(Path.Combine(mrg,"config.json")));
 				Assert.Equal("tok",File.ReadAllText(Path.Combine(mrg,"tokenizer.json")));
