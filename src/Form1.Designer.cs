@@ -55,7 +55,7 @@ namespace pyftaid {
             this.tb_folder_llm_createdby_lf = new System.Windows.Forms.TextBox();
             this.bsel_folder_llm_createdby_lf = new System.Windows.Forms.Button();
             this.fbd_llm_createdby_lf = new System.Windows.Forms.FolderBrowserDialog();
-            this.ckbbackslashinpaths = new System.Windows.Forms.CheckBox();
+            this.ckbslashinpaths = new System.Windows.Forms.CheckBox();
             this.bfilescopyllmtokcon = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
             this.cbquantsoffinalgguf = new System.Windows.Forms.ComboBox();
@@ -300,20 +300,20 @@ namespace pyftaid {
             this.bsel_folder_llm_createdby_lf.Click += new System.EventHandler(this.bsel_folder_llm_createdby_lf_Click);
             // fbd_llm_createdby_lf
             this.fbd_llm_createdby_lf.RootFolder = System.Environment.SpecialFolder.MyComputer;
-            // ckbbackslashinpaths
-            this.ckbbackslashinpaths.BackColor = System.Drawing.Color.Transparent;
-            this.ckbbackslashinpaths.Checked = true;
-            this.ckbbackslashinpaths.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.ckbbackslashinpaths.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ckbbackslashinpaths.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ckbbackslashinpaths.ForeColor = System.Drawing.Color.White;
-            this.ckbbackslashinpaths.Location = new System.Drawing.Point(12, 355);
-            this.ckbbackslashinpaths.Name = "ckbbackslashinpaths";
-            this.ckbbackslashinpaths.Size = new System.Drawing.Size(260, 23);
-            this.ckbbackslashinpaths.TabIndex = 10;
-            this.ckbbackslashinpaths.Text = "Python script: use the direct slash /";
-            this.ckbbackslashinpaths.UseVisualStyleBackColor = false;
-            this.ckbbackslashinpaths.CheckedChanged += new System.EventHandler(this.ckbbackslashinpaths_CheckedChanged);
+            // ckbslashinpaths
+            this.ckbslashinpaths.BackColor = System.Drawing.Color.Transparent;
+            this.ckbslashinpaths.Checked = true;
+            this.ckbslashinpaths.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.ckbslashinpaths.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.ckbslashinpaths.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ckbslashinpaths.ForeColor = System.Drawing.Color.White;
+            this.ckbslashinpaths.Location = new System.Drawing.Point(12, 355);
+            this.ckbslashinpaths.Name = "ckbslashinpaths";
+            this.ckbslashinpaths.Size = new System.Drawing.Size(260, 23);
+            this.ckbslashinpaths.TabIndex = 10;
+            this.ckbslashinpaths.Text = "Python script: use the direct slash /";
+            this.ckbslashinpaths.UseVisualStyleBackColor = false;
+            this.ckbslashinpaths.CheckedChanged += new System.EventHandler(this.ckbslashinpaths_CheckedChanged);
             // bfilescopyllmtokcon
             this.bfilescopyllmtokcon.BackColor = System.Drawing.Color.Maroon;
             this.bfilescopyllmtokcon.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -374,7 +374,7 @@ namespace pyftaid {
             this.Controls.Add(this.cbquantsoffinalgguf);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.bfilescopyllmtokcon);
-            this.Controls.Add(this.ckbbackslashinpaths);
+            this.Controls.Add(this.ckbslashinpaths);
             this.Controls.Add(this.tb_folder_llm_createdby_lf);
             this.Controls.Add(this.bsel_folder_llm_createdby_lf);
             this.Controls.Add(this.bcps);
@@ -433,7 +433,7 @@ namespace pyftaid {
         private System.Windows.Forms.ToolStripMenuItem lLaMaFactoryOnGitHubToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
         private System.Windows.Forms.ToolStripMenuItem huggingFaceToolStripMenuItem;
-        private System.Windows.Forms.CheckBox ckbbackslashinpaths;
+        private System.Windows.Forms.CheckBox ckbslashinpaths;
         private System.Windows.Forms.Button bfilescopyllmtokcon;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.ToolStripMenuItem lMStudioToolStripMenuItem;

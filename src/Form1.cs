@@ -33,7 +33,7 @@ namespace pyftaid {
 				tb_folder_llm_base.Text =fbd_llm_base.SelectedPath; ttip.SetToolTip( tb_folder_llm_base,fbd_llm_base.SelectedPath );
 				bsel_file_llm_gguf_final.Enabled = Directory.Exists(tb_folder_llm_base.Text) & Directory.Exists(tb_folder_llm_createdby_lf.Text) & Directory.Exists(tb_folder_llm_merged.Text);
 			}
-			ckbbackslashinpaths_CheckedChanged(null,null);
+			ckbslashinpaths_CheckedChanged(null,null);
 			bfilescopyllmtokcon.Enabled = Directory.Exists(fbd_llm_base.SelectedPath) & Directory.Exists(fbd_llm_merged.SelectedPath);
 		}
 		private void bsel_folder_llm_createdby_lf_Click(object sender,EventArgs e) {
@@ -41,7 +41,7 @@ namespace pyftaid {
 				tb_folder_llm_createdby_lf.Text =fbd_llm_createdby_lf.SelectedPath; ttip.SetToolTip( tb_folder_llm_createdby_lf,fbd_llm_createdby_lf.SelectedPath );
 			}
 			bsel_file_llm_gguf_final.Enabled = Directory.Exists(tb_folder_llm_base.Text) & Directory.Exists(tb_folder_llm_createdby_lf.Text) & Directory.Exists(tb_folder_llm_merged.Text);
-			ckbbackslashinpaths_CheckedChanged(null,null);
+			ckbslashinpaths_CheckedChanged(null,null);
 		}
 		private void bsel_folder_llm_merged_Click(object sender,EventArgs e) {
 			if(fbd_llm_merged.ShowDialog()!=DialogResult.Cancel) {
@@ -49,7 +49,7 @@ namespace pyftaid {
 				bsel_file_llm_gguf_final.Enabled = Directory.Exists(tb_folder_llm_base.Text) & Directory.Exists(tb_folder_llm_createdby_lf.Text) & Directory.Exists(tb_folder_llm_merged.Text);
 				tb_file_llm_gguf_final.Clear();
 			}
-			ckbbackslashinpaths_CheckedChanged(null,null);
+			ckbslashinpaths_CheckedChanged(null,null);
 			bfilescopyllmtokcon.Enabled = Directory.Exists(fbd_llm_base.SelectedPath) & Directory.Exists(fbd_llm_merged.SelectedPath);
 		}
 		private void bsel_file_llm_gguf_final_Click(object sender,EventArgs e) {
@@ -57,7 +57,7 @@ namespace pyftaid {
 			if(sfd_llm_gguf_final.ShowDialog()!=DialogResult.Cancel&&sfd_llm_gguf_final.FileName!=null&&sfd_llm_gguf_final.FileName.Trim().Length>0) {
 				tb_file_llm_gguf_final.Text =sfd_llm_gguf_final.FileName;
 			}
-			ckbbackslashinpaths_CheckedChanged(null,null);
+			ckbslashinpaths_CheckedChanged(null,null);
 		}
 		private void mpaba_Click(object sender,EventArgs e) { if(MessageBox.Show("Close this program?","Confirmation",MessageBoxButtons.YesNo,MessageBoxIcon.Question,MessageBoxDefaultButton.Button2)==DialogResult.Yes) { Application.Exit(); } }
 		private void mpinf_Click(object sender,EventArgs e) { MessageBox.Show(((DateTime.Now.Year<2025)?"2025.12":("2025.11 - "+DateTime.Now.ToString("yyyy.MM")))+"\r\n\r\nTALRERIO Aide For Fine-Tuning with LLaMa Factory\r\n\r\n\r\nauthor: TALRERIO Sydetec(R)(TM)\r\nwritten by: John Sample","Info",MessageBoxButtons.OK,MessageBoxIcon.Information); }
@@ -117,11 +117,11 @@ namespace pyftaid {
 			+"# LoRA dropout: 0 or 0.1"+"\r\n"
 			+"";  tbps.Text =s; Slash_Change();
 		}
-		private void Slash_Change() { if(ckbbackslashinpaths.Checked) { tbps.Text =tbps.Text.Replace("\\","/"); scommand_script_python_llamacpp_convert_hf_to_gguf =scommand_script_python_llamacpp_convert_hf_to_gguf.Replace("\\","/"); }
+		private void Slash_Change() { if(ckbslashinpaths.Checked) { tbps.Text =tbps.Text.Replace("\\","/"); scommand_script_python_llamacpp_convert_hf_to_gguf =scommand_script_python_llamacpp_convert_hf_to_gguf.Replace("\\","/"); }
 			else { tbps.Text =tbps.Text.Replace("/","\\"); scommand_script_python_llamacpp_convert_hf_to_gguf =scommand_script_python_llamacpp_convert_hf_to_gguf.Replace("/","\\"); }
 		}
 		private void NavigateToURL(string sURL) { try { Process.Start(sURL); } catch(Exception) { ; } }
-		private void ckbbackslashinpaths_CheckedChanged(object sender,EventArgs e) { Slash_Change(); }
+		private void ckbslashinpaths_CheckedChanged(object sender,EventArgs e) { Slash_Change(); }
 		private void bfilescopyllmtokcon_Click(object sender,EventArgs e) {
 			try {
 				this.Cursor =Cursors.WaitCursor;

@@ -37,7 +37,7 @@ namespace pyftaid.tests {
 		}
 		[Fact] public void SlashBox_TurnsSlashesBothWays() {
 			Get<TextBox>("tb_folder_llm_merged").Text = "/m/merged";
-			var ckb = Get<CheckBox>("ckbbackslashinpaths");
+			var ckb = Get<CheckBox>("ckbslashinpaths");
 			ckb.Checked = false;
 			Assert.Contains("save_pretrained(\"\\m\\merged\")",Script); Assert.EndsWith("\"\\m\\merged\"",Command); Assert.DoesNotContain("/",Script);
 			ckb.Checked = true;
