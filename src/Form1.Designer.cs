@@ -30,7 +30,7 @@ namespace pyftaid {
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.mpaba = new System.Windows.Forms.ToolStripMenuItem();
             this.linksToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.accessibleIn202509ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.accessibleIn202511ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.talreRioSydetecRTMToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
@@ -101,7 +101,7 @@ namespace pyftaid {
             this.mpaba.Click += new System.EventHandler(this.mpaba_Click);
             // linksToolStripMenuItem
             this.linksToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.accessibleIn202509ToolStripMenuItem,
+            this.accessibleIn202511ToolStripMenuItem,
             this.toolStripSeparator5,
             this.talreRioSydetecRTMToolStripMenuItem,
             this.toolStripSeparator2,
@@ -113,11 +113,11 @@ namespace pyftaid {
             this.linksToolStripMenuItem.Name = "linksToolStripMenuItem";
             this.linksToolStripMenuItem.Size = new System.Drawing.Size(42, 20);
             this.linksToolStripMenuItem.Text = "Links";
-            // accessibleIn202509ToolStripMenuItem
-            this.accessibleIn202509ToolStripMenuItem.Enabled = false;
-            this.accessibleIn202509ToolStripMenuItem.Name = "accessibleIn202509ToolStripMenuItem";
-            this.accessibleIn202509ToolStripMenuItem.Size = new System.Drawing.Size(253, 22);
-            this.accessibleIn202509ToolStripMenuItem.Text = "- all links were accessible in 2025.11 -";
+            // accessibleIn202511ToolStripMenuItem
+            this.accessibleIn202511ToolStripMenuItem.Enabled = false;
+            this.accessibleIn202511ToolStripMenuItem.Name = "accessibleIn202511ToolStripMenuItem";
+            this.accessibleIn202511ToolStripMenuItem.Size = new System.Drawing.Size(253, 22);
+            this.accessibleIn202511ToolStripMenuItem.Text = "- all links were accessible in 2025.11 -";
             // toolStripSeparator5
             this.toolStripSeparator5.Name = "toolStripSeparator5";
             this.toolStripSeparator5.Size = new System.Drawing.Size(250, 6);
@@ -411,7 +411,7 @@ namespace pyftaid {
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem mpaba;
         private System.Windows.Forms.ToolStripMenuItem linksToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem accessibleIn202509ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem accessibleIn202511ToolStripMenuItem;
         private System.Windows.Forms.Button bsel_folder_llm_base;
         private System.Windows.Forms.TextBox tb_folder_llm_base;
         private System.Windows.Forms.FolderBrowserDialog fbd_llm_base;
