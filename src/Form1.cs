@@ -71,7 +71,7 @@ namespace pyftaid {
 		private void tb_file_llm_gguf_final_TextChanged(object sender,EventArgs e) { PythonScript_Update(); }
 		private void PythonScript_Update() {
 			scommand_script_python_llamacpp_convert_hf_to_gguf ="convert_hf_to_gguf.py --outfile \""+tb_file_llm_gguf_final.Text+"\" --outtype \""+cbquantsoffinalgguf.SelectedItem.ToString()+"\" \""+tb_folder_llm_merged.Text+"\"";
-			string s =""
+			tbps.Text =""
 			+"# you have to run this script with a Python compiler - even a Python app created with Visual Studio"+"\r\n"
 			+"#"+"\r\n"
 			+"#"+"\r\n"
@@ -115,7 +115,7 @@ namespace pyftaid {
 			+"# LoRA rank: 4 or 8 (small datasets/min memory) -> 128 (large datasets/max memory)"+"\r\n"
 			+"# LoRA alpha: 2 x the LoRA rank (16, 32, 64,..."+"\r\n"
 			+"# LoRA dropout: 0 or 0.1"+"\r\n"
-			+"";  tbps.Text =s; Slash_Change();
+			+""; Slash_Change();
 		}
 		private void Slash_Change() { if(ckbslashinpaths.Checked) { tbps.Text =tbps.Text.Replace("\\","/"); scommand_script_python_llamacpp_convert_hf_to_gguf =scommand_script_python_llamacpp_convert_hf_to_gguf.Replace("\\","/"); }
 			else { tbps.Text =tbps.Text.Replace("/","\\"); scommand_script_python_llamacpp_convert_hf_to_gguf =scommand_script_python_llamacpp_convert_hf_to_gguf.Replace("/","\\"); }
